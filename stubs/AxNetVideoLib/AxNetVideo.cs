@@ -1,6 +1,6 @@
 // Stand-in for the DVR video ActiveX control (AxInterop.NetVideoLib), which can't be had here.
 // It holds no stream: OpenVideo shows the device IP, port and channel it was given, CloseVideo
-// blanks them, FullScreen maximises the form that holds the control.
+// blanks them, FullScreen gives the form that holds the control the whole screen.
 using System;
 using System.ComponentModel;
 using System.Drawing;
