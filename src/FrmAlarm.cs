@@ -294,13 +294,13 @@ namespace VideoAlarm
             FrmIni frmini = new FrmIni();
             frmini.StartPosition = FormStartPosition.CenterParent;
             frmini.ShowDialog();
+            frmini.Dispose();
         }
         //--------------------------------------------------------------------------------------------
         //打开视频
         private void tool_OpenVideo_Click(object sender, EventArgs e)
         {
-            // The check is needed because the top menu item is wired to this handler as well and
-            // can be clicked with no row selected.
+            // The check is needed because the item can be clicked with no row selected.
             if (listView.SelectedItems.Count != 0)
             {
                 string deviceip = listView.SelectedItems[0].SubItems[LISTVIEW_DEVICEIP].Text;
@@ -487,7 +487,6 @@ namespace VideoAlarm
             this.tool_video.Name = "tool_video";
             this.tool_video.Size = new System.Drawing.Size(67, 17);
             this.tool_video.Text = "视频操作";
-            this.tool_video.Click += new System.EventHandler(this.tool_OpenVideo_Click);
             // 
             // tool_OpenVideo
             // 

@@ -62,16 +62,15 @@ namespace VideoAlarm.Tests
 
         /// <summary>
         /// Opens the options dialog from the menu, as a user does, and hands it to act once it is
-        /// shown; act must close it. Gives the closed dialog.
+        /// shown; act must close it.
         /// </summary>
-        protected FrmIni Options(Action<FrmIni> act)
+        protected void Options(Action<FrmIni> act)
         {
-            FrmIni dialog = null;
             Timer timer = new Timer();
             timer.Interval = 50;
             timer.Tick += delegate
             {
-                dialog = Application.OpenForms.OfType<FrmIni>().FirstOrDefault();
+                FrmIni dialog = Application.OpenForms.OfType<FrmIni>().FirstOrDefault();
                 if (dialog != null && dialog.Visible)
                 {
                     timer.Stop();
@@ -81,7 +80,6 @@ namespace VideoAlarm.Tests
             timer.Start();
             Item("tool_menu", "tool_Ini").PerformClick();
             timer.Dispose();
-            return dialog;
         }
 
         protected ToolStripItem Item(string strip, string name)

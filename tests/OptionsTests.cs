@@ -13,16 +13,17 @@ namespace VideoAlarm.Tests
         [Fact]
         public void DialogShowsTheFileAndOkWritesAllSevenKeysThatTheNextAlarmFollows()
         {
-            FrmIni dialog = Options(shown =>
+            bool[] loaded = null;
+            Options(shown =>
             {
+                loaded = new[] { Find<CheckBox>(shown, "cb_Sensor_Close").Checked, Find<CheckBox>(shown, "cb_Camer_Lost").Checked, Find<CheckBox>(shown, "cb_Camer_Block").Checked, Find<RadioButton>(shown, "radio_beepdis").Checked };
                 Find<CheckBox>(shown, "cb_Sensor_Open").Checked = true;
                 Find<CheckBox>(shown, "cb_Camear_Move").Checked = false;
                 Find<RadioButton>(shown, "radio_popupOpen").Checked = true;
                 Find<Button>(shown, "bt_OK").PerformClick();
             });
 
-            Assert.Equal(new[] { true, false, true }, new[] { Find<CheckBox>(dialog, "cb_Sensor_Close").Checked, Find<CheckBox>(dialog, "cb_Camer_Lost").Checked, Find<CheckBox>(dialog, "cb_Camer_Block").Checked });
-            Assert.True(Find<RadioButton>(dialog, "radio_beepdis").Checked);
+            Assert.Equal(new[] { true, false, true, true }, loaded);
             Assert.Equal(new[] { "[Ini]", "SensorClose=1", "SensorOpen=1", "CamearMove=0", "CamearLost=0", "CamearBlock=1", "Popup=1", "Beep=0" }, File.ReadAllLines("ConfigAlarm.ini"));
 
             Send(3, "Gate,127.0.0.2,127.0.0.1,5000,admin,pw,2,Motion at gate,0");
@@ -57,8 +58,13 @@ namespace VideoAlarm.Tests
             Start();
             Assert.Equal(new[] { title, site, channel, options }, new[] { Window.Text, List.Columns[0].Text, Item("statusStrip1", "status_lable").Text, Item("tool_menu", "tool_Ini").Text });
 
-            FrmIni dialog = Options(shown => Find<Button>(shown, "bt_Cancel").PerformClick());
-            Assert.Equal(new[] { options, move, ok }, new[] { dialog.Text, Find<CheckBox>(dialog, "cb_Camear_Move").Text, Find<Button>(dialog, "bt_OK").Text });
+            string[] texts = null;
+            Options(shown =>
+            {
+                texts = new[] { shown.Text, Find<CheckBox>(shown, "cb_Camear_Move").Text, Find<Button>(shown, "bt_OK").Text };
+                Find<Button>(shown, "bt_Cancel").PerformClick();
+            });
+            Assert.Equal(new[] { options, move, ok }, texts);
         }
     }
 }
