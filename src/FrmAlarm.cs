@@ -32,7 +32,7 @@ namespace VideoAlarm
             StringBuilder tempStr = new StringBuilder(255);
             // The path is relative to the current directory, not the executable's folder. Values
             // longer than 254 characters are cut off.
-            GetPrivateProfileString("Ini", key, "", tempStr, 255, System.IO.Directory.GetCurrentDirectory() + "/" + "ConfigAlarm.ini"); ;
+            GetPrivateProfileString("Ini", key, "", tempStr, 255, System.IO.Directory.GetCurrentDirectory() + "/ConfigAlarm.ini");
             return tempStr.ToString();
         }
 

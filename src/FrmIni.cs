@@ -30,13 +30,13 @@ namespace VideoAlarm
         public string ReadValue(string key)
         {
             StringBuilder tempStr = new StringBuilder(255);
-            GetPrivateProfileString("Ini", key, "", tempStr, 255, System.IO.Directory.GetCurrentDirectory() + "/" + "ConfigAlarm.ini");
+            GetPrivateProfileString("Ini", key, "", tempStr, 255, System.IO.Directory.GetCurrentDirectory() + "/ConfigAlarm.ini");
             return tempStr.ToString();
         }
         //--------------------------------------------------------------------------------------------
         public void WriteValue(string key, bool value)
         {
-            WritePrivateProfileString("Ini", key, value ? "1" : "0", System.IO.Directory.GetCurrentDirectory() + "/" + "ConfigAlarm.ini");
+            WritePrivateProfileString("Ini", key, value ? "1" : "0", System.IO.Directory.GetCurrentDirectory() + "/ConfigAlarm.ini");
         }
 
         #endregion
