@@ -89,8 +89,7 @@ namespace VideoAlarm
             {
                 //如果是进程间数据
                 case FrmAlarm.WM_COPYDATA:
-                    Type mytype = mystr.GetType();
-                    mystr = (COPYDATASTRUCT)m.GetLParam(mytype);
+                    mystr = (COPYDATASTRUCT)m.GetLParam(typeof(COPYDATASTRUCT));
                     if (mystr.dwData == Alarm0)//如果显示
                     {
                         this.Show();
