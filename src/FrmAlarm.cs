@@ -77,7 +77,7 @@ namespace VideoAlarm
         #endregion
         private System.ComponentModel.IContainer components = null;
 
-        private COPYDATASTRUCT mystr = new COPYDATASTRUCT();
+        private COPYDATASTRUCT copyData = new COPYDATASTRUCT();
         //****************************************************************************************
         #region 消息处理
         protected override void DefWndProc(ref Message m)
@@ -89,19 +89,19 @@ namespace VideoAlarm
             {
                 //如果是进程间数据
                 case FrmAlarm.WM_COPYDATA:
-                    mystr = (COPYDATASTRUCT)m.GetLParam(typeof(COPYDATASTRUCT));
-                    if (mystr.dwData == Alarm0)//如果显示
+                    copyData = (COPYDATASTRUCT)m.GetLParam(typeof(COPYDATASTRUCT));
+                    if (copyData.dwData == Alarm0)//如果显示
                     {
                         this.Show();
                     }
-                    if (mystr.dwData == Alarm1)//如果隐藏
+                    if (copyData.dwData == Alarm1)//如果隐藏
                         this.Hide();
                     // Environment.Exit ends the process without going through FormClosing, which
                     // would otherwise cancel the close.
-                    if (mystr.dwData == Alarm2)//如果关闭
+                    if (copyData.dwData == Alarm2)//如果关闭
                         System.Environment.Exit(0);
-                    if (mystr.dwData == Alarm3)//接收告警数据
-                        FilterAlarm(mystr.lpData);
+                    if (copyData.dwData == Alarm3)//接收告警数据
+                        FilterAlarm(copyData.lpData);
                     return;
             }
             base.DefWndProc(ref m);
