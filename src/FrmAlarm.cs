@@ -268,7 +268,7 @@ namespace VideoAlarm
             string pwd = listView.SelectedItems[0].SubItems[LISTVIEW_PWD].Text;
             NetVideo.SetDeviceInfo(122, "", deviceip, int.Parse(port), proxyip, 17891, user, pwd);
             NetVideo.OpenVideo(int.Parse(channel) - 1);
-            Trace.WriteLine("*************" + "122" + "," + "''" + "," + deviceip + "," + int.Parse(port) + "," + proxyip + "," + " " + "17891" + "," + user + "," + "******" + "");
+            Trace.WriteLine("*************122,''," + deviceip + "," + int.Parse(port) + "," + proxyip + ", 17891," + user + ",******");
             status_name.Text = deviceip;
             status_channel.Text = channel;
         }
