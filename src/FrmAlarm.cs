@@ -339,11 +339,11 @@ namespace VideoAlarm
                 status_device.Text = LEnglish.status_device;
                 status_lable.Text = LEnglish.status_lable;
 
-                listView.Columns[0].Text = LEnglish.item_Site;
+                listView.Columns[LISTVIEW_SITE].Text = LEnglish.item_Site;
                 listView.Columns[1].Text = LEnglish.item_Time;
-                listView.Columns[2].Text = LEnglish.item_IP;
-                listView.Columns[3].Text = LEnglish.item_Channel;
-                listView.Columns[4].Text = LEnglish.item_Alarm;
+                listView.Columns[LISTVIEW_DEVICEIP].Text = LEnglish.item_IP;
+                listView.Columns[LISTVIEW_CHANNEL].Text = LEnglish.item_Channel;
+                listView.Columns[LISTVIEW_INFO].Text = LEnglish.item_Alarm;
 
                 Text = LEnglish.Alarm_Title;
             }
@@ -357,11 +357,11 @@ namespace VideoAlarm
                 status_device.Text = LChinese.status_device;
                 status_lable.Text = LChinese.status_lable;
 
-                listView.Columns[0].Text = LChinese.item_Site;
+                listView.Columns[LISTVIEW_SITE].Text = LChinese.item_Site;
                 listView.Columns[1].Text = LChinese.item_Time;
-                listView.Columns[2].Text = LChinese.item_IP;
-                listView.Columns[3].Text = LChinese.item_Channel;
-                listView.Columns[4].Text = LChinese.item_Alarm;
+                listView.Columns[LISTVIEW_DEVICEIP].Text = LChinese.item_IP;
+                listView.Columns[LISTVIEW_CHANNEL].Text = LChinese.item_Channel;
+                listView.Columns[LISTVIEW_INFO].Text = LChinese.item_Alarm;
 
 
                 Text = LChinese.Alarm_Title;
